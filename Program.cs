@@ -1,4 +1,4 @@
-// Does the engine's part: makes a Distancia, calls Start, then one frame per argument, an x.
+// Does the engine's part: makes a Distancia, calls Start, then runs a frame for each x given.
 public class Program
 {
 	public static void Main(string[] args)
