@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Boo.Lang.Runtime;
 
 [Serializable]
 public class Distancia : MonoBehaviour
@@ -39,9 +38,9 @@ public class Distancia : MonoBehaviour
 		style.fontSize = 32;
 		style.normal.textColor = Color.white;
 		
-		GUI.Label(new Rect(Screen.width / 2.11f - Screen.width / 2.2f, Screen.height / 10.5f + Screen.height / 12, Screen.width / 4, Screen.height / 8), RuntimeServices.op_Addition("DISTANCE: ", pontos), style);
+		GUI.Label(new Rect(Screen.width / 2.11f - Screen.width / 2.2f, Screen.height / 10.5f + Screen.height / 12, Screen.width / 4, Screen.height / 8), "DISTANCE: " + pontos, style);
 		GUI.Label(new Rect(Screen.width / 1.6f - Screen.width / 2.35f, Screen.height / 10.5f + Screen.height / 12, Screen.width / 4, Screen.height / 8), "m", style);
-		GUI.Label(new Rect(Screen.width / 2.11f - Screen.width / 2.2f, Screen.height / 6f + Screen.height / 12, Screen.width / 4, Screen.height / 8), RuntimeServices.op_Addition("RECORD: ", MaxDistancia), style);
+		GUI.Label(new Rect(Screen.width / 2.11f - Screen.width / 2.2f, Screen.height / 6f + Screen.height / 12, Screen.width / 4, Screen.height / 8), "RECORD: " + MaxDistancia, style);
 	}
 
 	public virtual void Main()
